@@ -55,6 +55,11 @@ public class boardSquareIndexScript : MonoBehaviour{
         
     }
 
+    // Unity calls this when the square's collider is clicked; the controller decides what the click does.
+    void OnMouseDown(){
+        myGameDataScript.squareClicked(row, col);
+    }
+
     public void highlightMatOnClick() {
         if (myRenderer.material != highlightMat) {
             myRenderer.material = highlightMat;

@@ -285,11 +285,13 @@ public class chessPieceScript : MonoBehaviour {
 
 			// White pawns advance toward row 0, so one step forward is row - 1; the square must be
 			// empty (code 0) and the move must not leave the white king in check.
-			if(startRow > -1 && startCol > -1 && startRow < maxRow && startCol < maxCol && myGameDataScript.chessBoard[startRow,startCol] == 0 && !myGameDataScript.willWhiteKingBeInCheck(row,col,startRow,startCol,pieceID)){
+			if(startRow > -1 && startCol > -1 && startRow < maxRow && startCol < maxCol && myGameDataScript.chessBoard[startRow,startCol] == 0){
 
 				//if one space front row and col is empty
 				//white tile highlight on where the white pawn can move to
-				myGameDataScript.chessBoardMoveAndCapture [startRow, startCol] = 1;
+				if(!myGameDataScript.willWhiteKingBeInCheck(row,col,startRow,startCol,pieceID)){
+					myGameDataScript.chessBoardMoveAndCapture [startRow, startCol] = 1;
+				}
 
 				//enable double moving
 				oneSpaceForwardEnabled = true;
@@ -444,11 +446,13 @@ public class chessPieceScript : MonoBehaviour {
 			
 			// Black pawns advance toward row 7, so every forward step is row + 1, the mirror of
 			// the white branch.
-			if(startRow > -1 && startCol > -1 && startRow < maxRow && startCol < maxCol && myGameDataScript.chessBoard[startRow,startCol] == 0 && !myGameDataScript.willBlackKingBeInCheck(row,col,startRow,startCol,pieceID)){
+			if(startRow > -1 && startCol > -1 && startRow < maxRow && startCol < maxCol && myGameDataScript.chessBoard[startRow,startCol] == 0){
 				
 				//if one space front row and col is empty
 				//white tile highlight on where the black pawn can move to
-				myGameDataScript.chessBoardMoveAndCapture [startRow, startCol] = 1;
+				if(!myGameDataScript.willBlackKingBeInCheck(row,col,startRow,startCol,pieceID)){
+					myGameDataScript.chessBoardMoveAndCapture [startRow, startCol] = 1;
+				}
 
 				//enable double moving
 				oneSpaceForwardEnabled = true;
@@ -624,8 +628,9 @@ public class chessPieceScript : MonoBehaviour {
 				startRow--;
 				
 				
-				// Each slide stops at the board edge, at the first enemy (after marking it 2) or
-				// at the first own piece (without marking it).
+				// Each slide stops at the board edge or at the first piece, which is marked 2 only
+				// when it is an enemy whose capture is legal; it goes on past an empty square that
+				// is left unmarked because it leaves the king in check.
 				if(startRow > -1 && startCol > -1 && startRow < maxRow && startCol < maxCol){
 					
 					//have to figure if there is a piece to capture
@@ -653,7 +658,7 @@ public class chessPieceScript : MonoBehaviour {
 						//something is blocking
 						//do nothing
 						
-					}else if(myGameDataScript.chessBoard[startRow,startCol] < 20){
+					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we can not go through
 						canMoveThrough = true;
@@ -712,7 +717,7 @@ public class chessPieceScript : MonoBehaviour {
 						//something is blocking
 						//do nothing
 						
-					}else if(myGameDataScript.chessBoard[startRow,startCol] < 20){
+					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 
 						//we cannot go through
 						canMoveThrough = true;
@@ -824,7 +829,7 @@ public class chessPieceScript : MonoBehaviour {
 						//something is blocking
 						//do nothing
 						
-					}else if(myGameDataScript.chessBoard[startRow,startCol] < 20){
+					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we cannot go through
 						canMoveThrough = true;
@@ -883,7 +888,7 @@ public class chessPieceScript : MonoBehaviour {
 						//something is blocking
 						//do nothing
 						
-					}else if(myGameDataScript.chessBoard[startRow,startCol] < 20){
+					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we cannot go through
 						canMoveThrough = true;
@@ -956,7 +961,7 @@ public class chessPieceScript : MonoBehaviour {
 						//something is blocking
 						//do nothing
 						
-					}else if(myGameDataScript.chessBoard[startRow,startCol] > 20){
+					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we can not go through
 						canMoveThrough = true;
@@ -1015,7 +1020,7 @@ public class chessPieceScript : MonoBehaviour {
 						//something is blocking
 						//do nothing
 						
-					}else if(myGameDataScript.chessBoard[startRow,startCol] > 20){
+					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we cannot go through
 						canMoveThrough = true;
@@ -1124,7 +1129,7 @@ public class chessPieceScript : MonoBehaviour {
 						//something is blocking
 						//do nothing
 						
-					}else if(myGameDataScript.chessBoard[startRow,startCol] > 20){
+					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we cannot go through
 						canMoveThrough = true;
@@ -1182,7 +1187,7 @@ public class chessPieceScript : MonoBehaviour {
 						//something is blocking
 						//do nothing
 						
-					}else if(myGameDataScript.chessBoard[startRow,startCol] > 20){
+					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we cannot go through
 						canMoveThrough = true;
@@ -1837,7 +1842,7 @@ public class chessPieceScript : MonoBehaviour {
 						//something is blocking
 						//do nothing
 						
-					}else if(myGameDataScript.chessBoard[startRow,startCol] < 20){
+					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we can not go through
 						canMoveThrough = true;
@@ -1893,7 +1898,7 @@ public class chessPieceScript : MonoBehaviour {
 						//something is blocking
 						//do nothing
 						
-					}else if(myGameDataScript.chessBoard[startRow,startCol] < 20){
+					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we can not go through
 						canMoveThrough = true;
@@ -1949,7 +1954,7 @@ public class chessPieceScript : MonoBehaviour {
 						//something is blocking
 						//do nothing
 						
-					}else if(myGameDataScript.chessBoard[startRow,startCol] < 20){
+					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we can not go through
 						canMoveThrough = true;
@@ -2007,7 +2012,7 @@ public class chessPieceScript : MonoBehaviour {
 						
 						//this part is different from rook function
 						//for bishop check because bishop uses diagonal checks
-					}else if(myGameDataScript.chessBoard[startRow,startCol] < 20){
+					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we can not go through
 						canMoveThrough = true;
@@ -2058,7 +2063,7 @@ public class chessPieceScript : MonoBehaviour {
 				//diagonal move
 				startRow--;
 				// Black's diagonals use the same four directions; only the enemy test flips to "<
-				// 20" and the own-piece stop to "> 20".
+				// 20".
 				startCol--;
 				
 				
@@ -2088,7 +2093,7 @@ public class chessPieceScript : MonoBehaviour {
 						//we can not go through
 						//something is blocking
 						
-					}else if(myGameDataScript.chessBoard[startRow,startCol] > 20){
+					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we can not go through
 						canMoveThrough = true;
@@ -2145,7 +2150,7 @@ public class chessPieceScript : MonoBehaviour {
 						//something is blocking
 						//do nothing
 						
-					}else if(myGameDataScript.chessBoard[startRow,startCol] > 20){
+					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we can not go through
 						canMoveThrough = true;
@@ -2202,7 +2207,7 @@ public class chessPieceScript : MonoBehaviour {
 						//something is blocking
 						//do nothing
 						
-					}else if(myGameDataScript.chessBoard[startRow,startCol] > 20){
+					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we can not go through
 						canMoveThrough = true;
@@ -2261,7 +2266,7 @@ public class chessPieceScript : MonoBehaviour {
 						
 						//this part is different from rook function
 						//for bishop check because bishop uses diagonal checks
-					}else if(myGameDataScript.chessBoard[startRow,startCol] > 20){
+					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we can not go through
 						canMoveThrough = true;
@@ -2351,7 +2356,7 @@ public class chessPieceScript : MonoBehaviour {
 						//something is blocking
 						//do nothing
 						
-					}else if(myGameDataScript.chessBoard[startRow,startCol] < 20){
+					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we can not go through
 						canMoveThrough = true;
@@ -2410,7 +2415,7 @@ public class chessPieceScript : MonoBehaviour {
 						//something is blocking
 						//do nothing
 						
-					}else if(myGameDataScript.chessBoard[startRow,startCol] < 20){
+					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we cannot go through
 						canMoveThrough = true;
@@ -2467,7 +2472,7 @@ public class chessPieceScript : MonoBehaviour {
 						//something is blocking
 						//do nothing
 						
-					}else if(myGameDataScript.chessBoard[startRow,startCol] < 20){
+					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we cannot go through
 						canMoveThrough = true;
@@ -2526,7 +2531,7 @@ public class chessPieceScript : MonoBehaviour {
 						//something is blocking
 						//do nothing
 						
-					}else if(myGameDataScript.chessBoard[startRow,startCol] < 20){
+					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we cannot go through
 						canMoveThrough = true;
@@ -2601,7 +2606,7 @@ public class chessPieceScript : MonoBehaviour {
 						//something is blocking
 						//do nothing
 						
-					}else if(myGameDataScript.chessBoard[startRow,startCol] > 20){
+					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we can not go through
 						canMoveThrough = true;
@@ -2660,7 +2665,7 @@ public class chessPieceScript : MonoBehaviour {
 						//something is blocking
 						//do nothing
 						
-					}else if(myGameDataScript.chessBoard[startRow,startCol] > 20){
+					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we cannot go through
 						canMoveThrough = true;
@@ -2717,7 +2722,7 @@ public class chessPieceScript : MonoBehaviour {
 						//something is blocking
 						//do nothing
 						
-					}else if(myGameDataScript.chessBoard[startRow,startCol] > 20){
+					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we cannot go through
 						canMoveThrough = true;
@@ -2775,7 +2780,7 @@ public class chessPieceScript : MonoBehaviour {
 						//something is blocking
 						//do nothing
 						
-					}else if(myGameDataScript.chessBoard[startRow,startCol] > 20){
+					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we cannot go through
 						canMoveThrough = true;

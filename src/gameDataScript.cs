@@ -2,8 +2,9 @@ using UnityEngine;
 
 /// <summary>
 /// Game scene controller. Start finds the 64 board squares, lays out the starting position and
-/// lets both kings and their corner rooks castle; the willKingBeInCheck family answers the piece
-/// scripts' question whether a move would leave the mover's king attacked.
+/// lets both kings and their corner rooks castle; squareClicked selects a piece and lights its moves,
+/// or makes the lit move; the willKingBeInCheck family answers the piece scripts' question whether a
+/// move would leave the mover's king attacked.
 /// </summary>
 public class gameDataScript : MonoBehaviour {
 
@@ -17,6 +18,9 @@ public class gameDataScript : MonoBehaviour {
 	public bool castlingDisabledForWhitePlayer = false;
 	public bool castlingDisabledForBlackPlayer = false;
 	/* end game logic */
+
+	//the piece selected by the last click, null when none
+	private chessPieceScript selectedPiece;
 
 	//piece kinds of the back row by column, the same for both sides
 	private static readonly int[] backRowKinds = { 2, 3, 4, 5, 6, 4, 3, 2 };
@@ -55,6 +59,131 @@ public class gameDataScript : MonoBehaviour {
 
 	// Update is called once per frame
 	void Update () {
+	}
+
+	/// <summary>
+	/// A click on a square lit for the selected piece makes that move and passes the turn; a click on
+	/// any other square clears the highlights and selects the piece of the side to move on it, if any.
+	/// </summary>
+	public void squareClicked(int tRow, int tCol){
+		if (selectedPiece != null && chessBoardMoveAndCapture[tRow, tCol] != 0) {
+			makeMove(selectedPiece, tRow, tCol, chessBoardMoveAndCapture[tRow, tCol]);
+			clearHighlights();
+			whitePlayerTurn = !whitePlayerTurn;
+			return;
+		}
+
+		clearHighlights();
+		selectedPiece = findPiece(whitePlayerTurn, tRow, tCol);
+		if (selectedPiece == null) {
+			return;
+		}
+		selectedPiece.startHighlightingForMoveAndCapture(false);
+		mySquares[tRow, tCol].GetComponent<boardSquareIndexScript>().highlightMatOnClick();
+		for (int i = 0; i < 8; i++) {
+			for (int j = 0; j < 8; j++) {
+				int tMark = chessBoardMoveAndCapture[i, j];
+				if (tMark == 1 || tMark == 3 || tMark == 4) {
+					mySquares[i, j].GetComponent<boardSquareIndexScript>().activateMoveHighlightMat();
+				} else if (tMark == 2 || tMark == 9) {
+					mySquares[i, j].GetComponent<boardSquareIndexScript>().activateCaptureHighlightMat();
+				}
+			}
+		}
+	}
+
+	//unselects the piece and clears every highlight and mark
+	void clearHighlights(){
+		selectedPiece = null;
+		for (int i = 0; i < 8; i++) {
+			for (int j = 0; j < 8; j++) {
+				chessBoardMoveAndCapture[i, j] = 0;
+				mySquares[i, j].GetComponent<boardSquareIndexScript>().unHighlightMat();
+			}
+		}
+	}
+
+	//the piece of that side on the square, or null; a removed piece keeps its row and col but has pieceID 0
+	chessPieceScript findPiece(bool tWhiteOwnsPiece, int tRow, int tCol){
+		foreach (GameObject tObject in tWhiteOwnsPiece ? whitePieces : blackPieces) {
+			chessPieceScript tPiece = tObject.GetComponent<chessPieceScript>();
+			if (tPiece.pieceID != 0 && tPiece.row == tRow && tPiece.col == tCol) {
+				return tPiece;
+			}
+		}
+		return null;
+	}
+
+	//makes the move of the side to move that the mark on the target square tells
+	void makeMove(chessPieceScript tPiece, int tRow, int tCol, int tMark){
+		bool tWhite = whitePlayerTurn;
+		GameObject[] tOwnPieces = tWhite ? whitePieces : blackPieces;
+
+		//en passant is allowed for one reply only
+		foreach (GameObject tObject in tOwnPieces) {
+			tObject.GetComponent<chessPieceScript>().enPassantAllowed = false;
+		}
+
+		//a capture takes the enemy off the target square; en passant takes the pawn beside the mover
+		if (tMark == 2) {
+			capturePiece(!tWhite, tRow, tCol);
+		} else if (tMark == 9) {
+			capturePiece(!tWhite, tPiece.row, tCol);
+		}
+
+		//a king move or castling ends castling for that side
+		if (tPiece.pieceID == 6 || tMark == 3 || tMark == 4) {
+			if (tWhite) {
+				castlingDisabledForWhitePlayer = true;
+			} else {
+				castlingDisabledForBlackPlayer = true;
+			}
+		}
+
+		//castling, from the king or the rook: 4 puts the king on col 6 and the col 7 rook on col 5,
+		//3 puts the king on col 2 and the col 0 rook on col 3
+		if (tMark == 3 || tMark == 4) {
+			int tHomeRow = tWhite ? 7 : 0;
+			chessPieceScript tRook = findPiece(tWhite, tHomeRow, tMark == 4 ? 7 : 0);
+			movePiece(findPiece(tWhite, tHomeRow, 4), tHomeRow, tMark == 4 ? 6 : 2, 6);
+			movePiece(tRook, tHomeRow, tMark == 4 ? 5 : 3, 2);
+			return;
+		}
+
+		int tPieceID = tPiece.pieceID;
+		if (tPieceID == 1) {
+			//a pawn double steps only once, may be taken en passant right after it, and becomes a
+			//queen on the far row
+			tPiece.pawnCanDoubleMove = false;
+			tPiece.enPassantAllowed = tRow - tPiece.row == 2 || tPiece.row - tRow == 2;
+			if (tRow == (tWhite ? 0 : 7)) {
+				tPieceID = 5;
+			}
+		} else if (tPieceID == 2) {
+			//a rook that moves can no longer castle, and its king no longer toward its side
+			foreach (GameObject tObject in tOwnPieces) {
+				chessPieceScript tKing = tObject.GetComponent<chessPieceScript>();
+				if (tKing.pieceID == 6) {
+					tKing.rookCanCastleOnLeftSide &= !tPiece.rookCanCastleOnLeftSide;
+					tKing.rookCanCastleOnRightSide &= !tPiece.rookCanCastleOnRightSide;
+				}
+			}
+			tPiece.disableCastling();
+		}
+		movePiece(tPiece, tRow, tCol, tPieceID);
+	}
+
+	void capturePiece(bool tWhiteOwnsPiece, int tRow, int tCol){
+		chessPieceScript tPiece = findPiece(tWhiteOwnsPiece, tRow, tCol);
+		tPiece.removePiece();
+		tPiece.disableCastling();
+		chessBoard[tRow, tCol] = 0;
+	}
+
+	//takes the piece's code off its old square and places it, as tPieceID, on the new one
+	void movePiece(chessPieceScript tPiece, int tRow, int tCol, int tPieceID){
+		chessBoard[tPiece.row, tPiece.col] = 0;
+		placePiece(tPiece.gameObject, tRow, tCol, tPieceID, tPiece.whiteOwnsPiece);
 	}
 
 	//writes the piece's code on the board, sets the piece up there and moves its object onto the square
