@@ -17,7 +17,7 @@ public class gameTests {
 
 	[Fact]
 	public void selectingAPieceLightsItsSquareMovesAndCaptures() {
-		chessHost tHost = position.newGame();
+		chessHost tHost = boardPosition.newGame();
 		Assert.Contains("selected: G1\nmoves: F3 H3\ncaptures: -\n", play(tHost, "G1"));
 		Assert.Contains("selected: -\nmoves: -\ncaptures: -\nturn: white", play(tHost, "E5"));
 		Assert.Contains("selected: -\nmoves: -", play(tHost, "D7"));
@@ -27,7 +27,7 @@ public class gameTests {
 
 	[Fact]
 	public void aMoveCarriesThePieceAndACaptureRemovesTheOther() {
-		chessHost tHost = position.newGame();
+		chessHost tHost = boardPosition.newGame();
 		string tScreen = play(tHost, "E2 E4 D7 D5 E4 D5");
 		Assert.Equal("5 . . . P . . . .", rank(tHost, 5));
 		Assert.Equal("4 . . . . . . . .", rank(tHost, 4));
@@ -40,24 +40,24 @@ public class gameTests {
 
 	[Fact]
 	public void noMoveLeavesTheKingInCheck() {
-		chessHost tHost = position.newGame();
-		position.empty(tHost.game, "all");
-		position.put(tHost.game, "KE1 QA3 kH8 rA1 pA2");
+		chessHost tHost = boardPosition.newGame();
+		boardPosition.empty(tHost.game, "all");
+		boardPosition.put(tHost.game, "KE1 QA3 kH8 rA1 pA2");
 		Assert.Contains("moves: C1\ncaptures: -\n", play(tHost, "A3"));
 
-		position.empty(tHost.game, "all");
-		position.put(tHost.game, "KE1 RH3 kH8 bB4");
+		boardPosition.empty(tHost.game, "all");
+		boardPosition.put(tHost.game, "KE1 RH3 kH8 bB4");
 		Assert.Contains("moves: C3\ncaptures: -\n", play(tHost, "H3"));
 
-		position.empty(tHost.game, "all");
-		position.put(tHost.game, "KH4 PE2 kH8 rA4");
+		boardPosition.empty(tHost.game, "all");
+		boardPosition.put(tHost.game, "KH4 PE2 kH8 rA4");
 		Assert.Contains("moves: E4\ncaptures: -\n", play(tHost, "E2"));
 	}
 
 	[Fact]
 	public void castlingKingsideFromTheKingAndQueensideFromTheRook() {
-		chessHost tHost = position.newGame();
-		position.empty(tHost.game, "F1 G1 B8 C8 D8");
+		chessHost tHost = boardPosition.newGame();
+		boardPosition.empty(tHost.game, "F1 G1 B8 C8 D8");
 		Assert.Contains("moves: F1 H1\n", play(tHost, "E1"));
 		play(tHost, "H1");
 		Assert.Equal("1 R N B Q . R K .", rank(tHost, 1));
@@ -70,33 +70,33 @@ public class gameTests {
 
 	[Fact]
 	public void noCastlingAfterTheKingOrTheRookMoved() {
-		chessHost tHost = position.newGame();
-		position.empty(tHost.game, "F1 G1");
+		chessHost tHost = boardPosition.newGame();
+		boardPosition.empty(tHost.game, "F1 G1");
 		Assert.Contains("moves: F1\n", play(tHost, "E1 F1 A7 A6 F1 E1 A6 A5 E1"));
 
-		tHost = position.newGame();
-		position.empty(tHost.game, "F1 G1");
+		tHost = boardPosition.newGame();
+		boardPosition.empty(tHost.game, "F1 G1");
 		Assert.Contains("moves: F1\n", play(tHost, "H1 G1 A7 A6 G1 H1 A6 A5 E1"));
 	}
 
 	[Fact]
 	public void enPassantOnlyRightAfterTheDoubleStep() {
-		chessHost tHost = position.newGame();
+		chessHost tHost = boardPosition.newGame();
 		Assert.Contains("moves: E6\ncaptures: D6\n", play(tHost, "E2 E4 A7 A6 E4 E5 D7 D5 E5"));
 		play(tHost, "D6");
 		Assert.Equal("6 p . . P . . . .", rank(tHost, 6));
 		Assert.Equal("5 . . . . . . . .", rank(tHost, 5));
 		Assert.Equal(0, tHost.game.chessBoard[3, 3]);
 
-		tHost = position.newGame();
+		tHost = boardPosition.newGame();
 		Assert.Contains("moves: E6\ncaptures: -\n", play(tHost, "E2 E4 A7 A6 E4 E5 D7 D5 H2 H3 A6 A5 E5"));
 	}
 
 	[Fact]
 	public void aPawnOnTheFarRowBecomesAQueen() {
-		chessHost tHost = position.newGame();
-		position.empty(tHost.game, "all");
-		position.put(tHost.game, "KE1 PB7 kH8");
+		chessHost tHost = boardPosition.newGame();
+		boardPosition.empty(tHost.game, "all");
+		boardPosition.put(tHost.game, "KE1 PB7 kH8");
 		play(tHost, "B7 B8");
 		Assert.Equal("8 . Q . . . . . k", rank(tHost, 8));
 		Assert.Equal(15, tHost.game.chessBoard[0, 1]);

@@ -6,7 +6,7 @@ public class menuTests {
 	[Fact]
 	public void menuLaysOutTheBoard() {
 		chessHost tHost = new chessHost();
-		Assert.Equal(position.startBoard, tHost.board());
+		Assert.Equal(boardPosition.startBoard, tHost.board());
 		Assert.Equal(26, tHost.menu.chessBoard[0, 4]);
 		Assert.Equal(11, tHost.menu.chessBoard[6, 0]);
 	}

@@ -9,7 +9,7 @@ using Xunit;
 /// Builds positions in the game scene through the scripts' own members, and reads the marks a
 /// piece writes. Squares are named as boardSquareIndexScript.index names them: E2 is row 6, col 4.
 /// </summary>
-static class position {
+static class boardPosition {
 	public const string startBoard =
 		"  a b c d e f g h\n" +
 		"8 r n b q k b n r\n" +
