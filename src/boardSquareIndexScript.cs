@@ -61,7 +61,7 @@ public class boardSquareIndexScript : MonoBehaviour{
     }
 
     public void highlightMatOnClick() {
-        if (myRenderer.material != highlightMat) {
+        if (!selected) {
             myRenderer.material = highlightMat;
             myRenderer.enabled = true;
             selected = true; 

@@ -160,15 +160,7 @@ public class gameDataScript : MonoBehaviour {
 				tPieceID = 5;
 			}
 		} else if (tPieceID == 2) {
-			//a rook that moves can no longer castle, and its king no longer toward its side
-			foreach (GameObject tObject in tOwnPieces) {
-				chessPieceScript tKing = tObject.GetComponent<chessPieceScript>();
-				if (tKing.pieceID == 6) {
-					tKing.rookCanCastleOnLeftSide &= !tPiece.rookCanCastleOnLeftSide;
-					tKing.rookCanCastleOnRightSide &= !tPiece.rookCanCastleOnRightSide;
-				}
-			}
-			tPiece.disableCastling();
+			disableCastlingWith(tPiece);
 		}
 		movePiece(tPiece, tRow, tCol, tPieceID);
 	}
@@ -176,8 +168,20 @@ public class gameDataScript : MonoBehaviour {
 	void capturePiece(bool tWhiteOwnsPiece, int tRow, int tCol){
 		chessPieceScript tPiece = findPiece(tWhiteOwnsPiece, tRow, tCol);
 		tPiece.removePiece();
-		tPiece.disableCastling();
+		disableCastlingWith(tPiece);
 		chessBoard[tRow, tCol] = 0;
+	}
+
+	//a rook that moves or is taken can no longer castle, and its king no longer toward its side
+	void disableCastlingWith(chessPieceScript tPiece){
+		foreach (GameObject tObject in tPiece.whiteOwnsPiece ? whitePieces : blackPieces) {
+			chessPieceScript tKing = tObject.GetComponent<chessPieceScript>();
+			if (tKing.pieceID == 6) {
+				tKing.rookCanCastleOnLeftSide &= !tPiece.rookCanCastleOnLeftSide;
+				tKing.rookCanCastleOnRightSide &= !tPiece.rookCanCastleOnRightSide;
+			}
+		}
+		tPiece.disableCastling();
 	}
 
 	//takes the piece's code off its old square and places it, as tPieceID, on the new one

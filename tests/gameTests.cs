@@ -22,6 +22,7 @@ public class gameTests {
 		Assert.Contains("selected: -\nmoves: -\ncaptures: -\nturn: white", play(tHost, "E5"));
 		Assert.Contains("selected: -\nmoves: -", play(tHost, "D7"));
 		Assert.Contains("selected: -\nmoves: -", play(tHost, "E2 E5"));
+		Assert.Contains("selected: E2\nmoves: E4 E3\n", play(tHost, "E2"));
 		Assert.Contains("selected: H5\nmoves: G6 H6 F5 G5 G4 H4 F3 H3 E2 D1\ncaptures: F7 H7 E5\n", play(tHost, "E2 E4 E7 E5 D1 H5 A7 A6 H5"));
 	}
 
@@ -77,6 +78,12 @@ public class gameTests {
 		tHost = boardPosition.newGame();
 		boardPosition.empty(tHost.game, "F1 G1");
 		Assert.Contains("moves: F1\n", play(tHost, "H1 G1 A7 A6 G1 H1 A6 A5 E1"));
+
+		tHost = boardPosition.newGame();
+		boardPosition.empty(tHost.game, "F1 G1 H2 H7");
+		play(tHost, "A2 A3 H8 H1");
+		boardPosition.put(tHost.game, "RH5");
+		Assert.Contains("moves: F1\n", play(tHost, "H5 H1 A7 A6 E1"));
 	}
 
 	[Fact]
