@@ -53,6 +53,24 @@ public class gameTests {
 		boardPosition.empty(tHost.game, "all");
 		boardPosition.put(tHost.game, "KH4 PE2 kH8 rA4");
 		Assert.Contains("moves: E4\ncaptures: -\n", play(tHost, "E2"));
+
+		// A slide goes on past an empty square that leaves the king in check, and stops at an
+		// enemy piece whose capture does.
+		boardPosition.empty(tHost.game, "all");
+		boardPosition.put(tHost.game, "KH5 RE1 kA8 rA5");
+		Assert.Contains("selected: E1\nmoves: E5\ncaptures: -\n", play(tHost, "E1"));
+		boardPosition.empty(tHost.game, "all");
+		boardPosition.put(tHost.game, "KH5 RE3 pE4 BG3 pF4 kA8 rA5");
+		Assert.Contains("selected: E3\nmoves: -\ncaptures: -\n", play(tHost, "E3"));
+		Assert.Contains("selected: G3\nmoves: -\ncaptures: -\n", play(tHost, "G3"));
+		boardPosition.empty(tHost.game, "E3");
+		boardPosition.put(tHost.game, "QE3");
+		Assert.Contains("selected: E3\nmoves: C5\ncaptures: -\n", play(tHost, "E3"));
+		boardPosition.empty(tHost.game, "all");
+		boardPosition.put(tHost.game, "kH4 rE2 NE3 bG2 PF3 KA1 RA4");
+		tHost.game.whitePlayerTurn = false;
+		Assert.Contains("selected: E2\nmoves: -\ncaptures: -\n", play(tHost, "E2"));
+		Assert.Contains("selected: G2\nmoves: -\ncaptures: -\n", play(tHost, "G2"));
 	}
 
 	[Fact]
