@@ -613,16 +613,16 @@ public class chessPieceScript : MonoBehaviour {
 			//set board's max col size
 			int maxCol = 8;
 
-			//set can move tbrough to false
-			//what if can move through is false
+			//set blocked to false
+			//what if blocked is false
 			//it stops moving once something is blocking white player's chess piece
-			bool canMoveThrough = false;
+			bool blocked = false;
 
 
 			//move forward and capture
 			//move one space forward and highlight if possible
 			//break if we cannot move
-			while (canMoveThrough == false) {
+			while (blocked == false) {
 
 				//move foward
 				startRow--;
@@ -652,7 +652,7 @@ public class chessPieceScript : MonoBehaviour {
 						myGameDataScript.chessBoardMoveAndCapture[startRow,startCol] = 2;
 						
 						//we can not go through
-						canMoveThrough = true;
+						blocked = true;
 						
 						//we can not go through
 						//something is blocking
@@ -661,7 +661,7 @@ public class chessPieceScript : MonoBehaviour {
 					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we can not go through
-						canMoveThrough = true;
+						blocked = true;
 					}
 					
 				}else{
@@ -670,7 +670,7 @@ public class chessPieceScript : MonoBehaviour {
 					//quite while loop
 					
 					//we can not go through
-					canMoveThrough = true;
+					blocked = true;
 				}
 
 			}
@@ -678,12 +678,12 @@ public class chessPieceScript : MonoBehaviour {
 			//set start row and start col
 			startRow = row;
 			startCol = col;
-			canMoveThrough = false;
+			blocked = false;
 			
 			//move backward and capture
 			//move one space backward and highlight if possible
 			//break if we cannot move
-			while (canMoveThrough == false) {
+			while (blocked == false) {
 
 				//move backward
 				startRow++;
@@ -711,7 +711,7 @@ public class chessPieceScript : MonoBehaviour {
 						myGameDataScript.chessBoardMoveAndCapture [startRow, startCol] = 2;
 
 						//we cannot go through
-						canMoveThrough = true;
+						blocked = true;
 						
 						//we can not go through
 						//something is blocking
@@ -720,7 +720,7 @@ public class chessPieceScript : MonoBehaviour {
 					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 
 						//we cannot go through
-						canMoveThrough = true;
+						blocked = true;
 					}
 					
 				}else{
@@ -729,14 +729,14 @@ public class chessPieceScript : MonoBehaviour {
 					//quite while loop
 					
 					//we can not go through
-					canMoveThrough = true;
+					blocked = true;
 				}
 			}
 
 			//set start row and start col
 			startRow = row;
 			startCol = col;
-			canMoveThrough = false;
+			blocked = false;
 
 			//castling left
 			//rook can castle left side only on the first move
@@ -796,7 +796,7 @@ public class chessPieceScript : MonoBehaviour {
 			//move left and capture
 			//move one space left and highlight if possible
 			//break if we cannot move
-			while (canMoveThrough == false) {
+			while (blocked == false) {
 				
 				//move to the left
 				startCol--;
@@ -823,7 +823,7 @@ public class chessPieceScript : MonoBehaviour {
 						myGameDataScript.chessBoardMoveAndCapture[startRow,startCol] = 2;
 						
 						//we cannot go through
-						canMoveThrough = true;
+						blocked = true;
 						
 						//we can not go through
 						//something is blocking
@@ -832,7 +832,7 @@ public class chessPieceScript : MonoBehaviour {
 					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we cannot go through
-						canMoveThrough = true;
+						blocked = true;
 					}
 					
 				}else{
@@ -841,7 +841,7 @@ public class chessPieceScript : MonoBehaviour {
 					//quite while loop
 					
 					//we cannot go through
-					canMoveThrough = true;
+					blocked = true;
 				}
 			}
 
@@ -849,12 +849,12 @@ public class chessPieceScript : MonoBehaviour {
 			//prepare for next movement
 			startRow = row;
 			startCol = col;
-			canMoveThrough = false;
+			blocked = false;
 
 			//move right and capture
 			//move one space right and highlight if possible
 			//break if we cannot move
-			while (canMoveThrough == false) {
+			while (blocked == false) {
 				
 				//move one space right and highlight if possible
 				startCol++;
@@ -882,7 +882,7 @@ public class chessPieceScript : MonoBehaviour {
 						myGameDataScript.chessBoardMoveAndCapture[startRow,startCol] = 2;
 						
 						//we cannot go through
-						canMoveThrough = true;
+						blocked = true;
 						
 						//we can not go through
 						//something is blocking
@@ -891,7 +891,7 @@ public class chessPieceScript : MonoBehaviour {
 					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we cannot go through
-						canMoveThrough = true;
+						blocked = true;
 					}
 					
 				}else{
@@ -899,7 +899,7 @@ public class chessPieceScript : MonoBehaviour {
 					//if row col is not in the range
 					//quite while loop
 					//we cannot go through
-					canMoveThrough = true;
+					blocked = true;
 				}
 			}
 
@@ -919,16 +919,16 @@ public class chessPieceScript : MonoBehaviour {
 			//set board's max col size
 			int maxCol = 8;
 			
-			//set can move tbrough to false
-			//what if can move through is false
+			//set blocked to false
+			//what if blocked is false
 			//it stops moving once something is blocking white player's chess piece
-			bool canMoveThrough = false;
+			bool blocked = false;
 			
 			
 			//move forward and capture
 			//move one space forward and highlight if possible
 			//break if we cannot move
-			while (canMoveThrough == false) {
+			while (blocked == false) {
 				
 				//move forward
 				startRow--;
@@ -955,7 +955,7 @@ public class chessPieceScript : MonoBehaviour {
 						myGameDataScript.chessBoardMoveAndCapture[startRow,startCol] = 2;
 						
 						//we can not go through
-						canMoveThrough = true;
+						blocked = true;
 						
 						//we can not go through
 						//something is blocking
@@ -964,7 +964,7 @@ public class chessPieceScript : MonoBehaviour {
 					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we can not go through
-						canMoveThrough = true;
+						blocked = true;
 					}
 					
 				}else{
@@ -973,7 +973,7 @@ public class chessPieceScript : MonoBehaviour {
 					//quite while loop
 					
 					//we can not go through
-					canMoveThrough = true;
+					blocked = true;
 				}
 				
 			}
@@ -981,12 +981,12 @@ public class chessPieceScript : MonoBehaviour {
 			//set start row and start col
 			startRow = row;
 			startCol = col;
-			canMoveThrough = false;
+			blocked = false;
 			
 			//move backward and capture
 			//move one space backward and highlight if possible
 			//break if we cannot move
-			while (canMoveThrough == false) {
+			while (blocked == false) {
 				
 				//move backward
 				startRow++;
@@ -1014,7 +1014,7 @@ public class chessPieceScript : MonoBehaviour {
 						myGameDataScript.chessBoardMoveAndCapture [startRow, startCol] = 2;
 						
 						//we cannot go through
-						canMoveThrough = true;
+						blocked = true;
 						
 						//we can not go through
 						//something is blocking
@@ -1023,7 +1023,7 @@ public class chessPieceScript : MonoBehaviour {
 					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we cannot go through
-						canMoveThrough = true;
+						blocked = true;
 					}
 					
 				}else{
@@ -1032,14 +1032,14 @@ public class chessPieceScript : MonoBehaviour {
 					//quite while loop
 					
 					//we can not go through
-					canMoveThrough = true;
+					blocked = true;
 				}
 			}
 			
 			//set start row and start col
 			startRow = row;
 			startCol = col;
-			canMoveThrough = false;
+			blocked = false;
 			
 			//castling left
 			//rook can castle left side only on the first move
@@ -1096,7 +1096,7 @@ public class chessPieceScript : MonoBehaviour {
 			//move left and capture
 			//move one space left and highlight if possible
 			//break if we cannot move
-			while (canMoveThrough == false) {
+			while (blocked == false) {
 				
 				//move to the left
 				startCol--;
@@ -1123,7 +1123,7 @@ public class chessPieceScript : MonoBehaviour {
 						myGameDataScript.chessBoardMoveAndCapture [startRow, startCol] = 2;
 						
 						//we cannot go through
-						canMoveThrough = true;
+						blocked = true;
 						
 						//we can not go through
 						//something is blocking
@@ -1132,7 +1132,7 @@ public class chessPieceScript : MonoBehaviour {
 					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we cannot go through
-						canMoveThrough = true;
+						blocked = true;
 					}
 					
 				}else{
@@ -1141,7 +1141,7 @@ public class chessPieceScript : MonoBehaviour {
 					//quite while loop
 					
 					//we cannot go through
-					canMoveThrough = true;
+					blocked = true;
 				}
 			}
 			
@@ -1149,12 +1149,12 @@ public class chessPieceScript : MonoBehaviour {
 			//prepare for next movement
 			startRow = row;
 			startCol = col;
-			canMoveThrough = false;
+			blocked = false;
 			
 			//move right and capture
 			//move one space right and highlight if possible
 			//break if we cannot move
-			while (canMoveThrough == false) {
+			while (blocked == false) {
 				
 				//move one space right and highlight if possible
 				startCol++;
@@ -1181,7 +1181,7 @@ public class chessPieceScript : MonoBehaviour {
 						myGameDataScript.chessBoardMoveAndCapture [startRow, startCol] = 2;
 						
 						//we cannot go through
-						canMoveThrough = true;
+						blocked = true;
 						
 						//we can not go through
 						//something is blocking
@@ -1190,7 +1190,7 @@ public class chessPieceScript : MonoBehaviour {
 					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we cannot go through
-						canMoveThrough = true;
+						blocked = true;
 					}
 					
 				}else{
@@ -1198,7 +1198,7 @@ public class chessPieceScript : MonoBehaviour {
 					//if row col is not in the range
 					//quite while loop
 					//we cannot go through
-					canMoveThrough = true;
+					blocked = true;
 				}
 			}
 		}
@@ -1795,10 +1795,10 @@ public class chessPieceScript : MonoBehaviour {
 			//set board's max col size
 			int maxCol = 8;
 			
-			//set can move tbrough to false
-			//what if can move through is false
+			//set blocked to false
+			//what if blocked is false
 			//it stops moving once something is blocking white player's chess piece
-			bool canMoveThrough = false;
+			bool blocked = false;
 
 
 
@@ -1806,7 +1806,7 @@ public class chessPieceScript : MonoBehaviour {
 			//if there is a piece in between, break the loop
 			//last part
 
-			while (canMoveThrough == false) {
+			while (blocked == false) {
 				
 				//diagonal move
 				startRow--;
@@ -1836,7 +1836,7 @@ public class chessPieceScript : MonoBehaviour {
 						myGameDataScript.chessBoardMoveAndCapture[startRow,startCol] = 2;
 						
 						//we can not go through
-						canMoveThrough = true;
+						blocked = true;
 						
 						//we can not go through
 						//something is blocking
@@ -1845,7 +1845,7 @@ public class chessPieceScript : MonoBehaviour {
 					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we can not go through
-						canMoveThrough = true;
+						blocked = true;
 					}
 					
 				}else{
@@ -1854,7 +1854,7 @@ public class chessPieceScript : MonoBehaviour {
 					//quite while loop
 					
 					//we can not go through
-					canMoveThrough = true;
+					blocked = true;
 				}
 				
 			}
@@ -1862,9 +1862,9 @@ public class chessPieceScript : MonoBehaviour {
 			//set start row and start col
 			startRow = row;
 			startCol = col;
-			canMoveThrough = false;
+			blocked = false;
 			
-			while (canMoveThrough == false) {
+			while (blocked == false) {
 				
 				//diagonal move
 				startRow--;
@@ -1892,7 +1892,7 @@ public class chessPieceScript : MonoBehaviour {
 						myGameDataScript.chessBoardMoveAndCapture[startRow,startCol] = 2;
 						
 						//we can not go through
-						canMoveThrough = true;
+						blocked = true;
 						
 						//we can not go through
 						//something is blocking
@@ -1901,7 +1901,7 @@ public class chessPieceScript : MonoBehaviour {
 					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we can not go through
-						canMoveThrough = true;
+						blocked = true;
 					}
 					
 				}else{
@@ -1910,7 +1910,7 @@ public class chessPieceScript : MonoBehaviour {
 					//quite while loop
 					
 					//we can not go through
-					canMoveThrough = true;
+					blocked = true;
 				}
 				
 			}
@@ -1918,9 +1918,9 @@ public class chessPieceScript : MonoBehaviour {
 			//set start row and start col
 			startRow = row;
 			startCol = col;
-			canMoveThrough = false;
+			blocked = false;
 			
-			while (canMoveThrough == false) {
+			while (blocked == false) {
 				
 				//diagonal move
 				startRow++;
@@ -1948,7 +1948,7 @@ public class chessPieceScript : MonoBehaviour {
 						myGameDataScript.chessBoardMoveAndCapture[startRow,startCol] = 2;
 						
 						//we can not go through
-						canMoveThrough = true;
+						blocked = true;
 						
 						//we can not go through
 						//something is blocking
@@ -1957,7 +1957,7 @@ public class chessPieceScript : MonoBehaviour {
 					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we can not go through
-						canMoveThrough = true;
+						blocked = true;
 					}
 					
 				}else{
@@ -1966,7 +1966,7 @@ public class chessPieceScript : MonoBehaviour {
 					//quite while loop
 					
 					//we can not go through
-					canMoveThrough = true;
+					blocked = true;
 				}
 				
 			}
@@ -1974,9 +1974,9 @@ public class chessPieceScript : MonoBehaviour {
 			//set start row and start col
 			startRow = row;
 			startCol = col;
-			canMoveThrough = false;
+			blocked = false;
 			
-			while (canMoveThrough == false) {
+			while (blocked == false) {
 				
 				//diagonal move
 				startRow++;
@@ -2004,7 +2004,7 @@ public class chessPieceScript : MonoBehaviour {
 						myGameDataScript.chessBoardMoveAndCapture[startRow,startCol] = 2;
 						
 						//we can not go through
-						canMoveThrough = true;
+						blocked = true;
 						
 						//we can not go through
 						//something is blocking
@@ -2015,7 +2015,7 @@ public class chessPieceScript : MonoBehaviour {
 					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we can not go through
-						canMoveThrough = true;
+						blocked = true;
 					}
 					
 				}else{
@@ -2024,7 +2024,7 @@ public class chessPieceScript : MonoBehaviour {
 					//quite while loop
 					
 					//we can not go through
-					canMoveThrough = true;
+					blocked = true;
 				}
 				
 			}
@@ -2047,10 +2047,10 @@ public class chessPieceScript : MonoBehaviour {
 			//set board's max col size
 			int maxCol = 8;
 			
-			//set can move tbrough to false
-			//what if can move through is false
+			//set blocked to false
+			//what if blocked is false
 			//it stops moving once something is blocking white player's chess piece
-			bool canMoveThrough = false;
+			bool blocked = false;
 
 
 
@@ -2058,7 +2058,7 @@ public class chessPieceScript : MonoBehaviour {
 			//move one space diagonal up left and highlight if possible
 			//if there is a piece in between
 			//break the loop
-			while (canMoveThrough == false) {
+			while (blocked == false) {
 				
 				//diagonal move
 				startRow--;
@@ -2088,7 +2088,7 @@ public class chessPieceScript : MonoBehaviour {
 						myGameDataScript.chessBoardMoveAndCapture [startRow, startCol] = 2;
 						
 						//we can not go through
-						canMoveThrough = true;
+						blocked = true;
 						
 						//we can not go through
 						//something is blocking
@@ -2096,7 +2096,7 @@ public class chessPieceScript : MonoBehaviour {
 					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we can not go through
-						canMoveThrough = true;
+						blocked = true;
 					}
 					
 				}else{
@@ -2105,7 +2105,7 @@ public class chessPieceScript : MonoBehaviour {
 					//quite while loop
 					
 					//we can not go through
-					canMoveThrough = true;
+					blocked = true;
 				}
 				
 			}
@@ -2113,9 +2113,9 @@ public class chessPieceScript : MonoBehaviour {
 			//set start row and start col
 			startRow = row;
 			startCol = col;
-			canMoveThrough = false;
+			blocked = false;
 			
-			while (canMoveThrough == false) {
+			while (blocked == false) {
 				
 				//diagonal move
 				//move one space diagonal up right and highlight if possible
@@ -2144,7 +2144,7 @@ public class chessPieceScript : MonoBehaviour {
 						myGameDataScript.chessBoardMoveAndCapture [startRow, startCol] = 2;
 						
 						//we can not go through
-						canMoveThrough = true;
+						blocked = true;
 						
 						//we can not go through
 						//something is blocking
@@ -2153,7 +2153,7 @@ public class chessPieceScript : MonoBehaviour {
 					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we can not go through
-						canMoveThrough = true;
+						blocked = true;
 					}
 					
 				}else{
@@ -2162,7 +2162,7 @@ public class chessPieceScript : MonoBehaviour {
 					//quite while loop
 					
 					//we can not go through
-					canMoveThrough = true;
+					blocked = true;
 				}
 				
 			}
@@ -2170,9 +2170,9 @@ public class chessPieceScript : MonoBehaviour {
 			//set start row and start col
 			startRow = row;
 			startCol = col;
-			canMoveThrough = false;
+			blocked = false;
 			
-			while (canMoveThrough == false) {
+			while (blocked == false) {
 				
 				//diagonal move
 				//move one space diagonal down left and highlight if possible
@@ -2201,7 +2201,7 @@ public class chessPieceScript : MonoBehaviour {
 						myGameDataScript.chessBoardMoveAndCapture [startRow, startCol] = 2;
 						
 						//we can not go through
-						canMoveThrough = true;
+						blocked = true;
 						
 						//we can not go through
 						//something is blocking
@@ -2210,7 +2210,7 @@ public class chessPieceScript : MonoBehaviour {
 					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we can not go through
-						canMoveThrough = true;
+						blocked = true;
 					}
 					
 				}else{
@@ -2219,7 +2219,7 @@ public class chessPieceScript : MonoBehaviour {
 					//quite while loop
 					
 					//we can not go through
-					canMoveThrough = true;
+					blocked = true;
 				}
 				
 			}
@@ -2227,9 +2227,9 @@ public class chessPieceScript : MonoBehaviour {
 			//set start row and start col
 			startRow = row;
 			startCol = col;
-			canMoveThrough = false;
+			blocked = false;
 			
-			while (canMoveThrough == false) {
+			while (blocked == false) {
 				
 				//diagonal move
 				//move one space diagonal down right and highlight if possible
@@ -2258,7 +2258,7 @@ public class chessPieceScript : MonoBehaviour {
 						myGameDataScript.chessBoardMoveAndCapture [startRow, startCol] = 2;
 						
 						//we can not go through
-						canMoveThrough = true;
+						blocked = true;
 						
 						//we can not go through
 						//something is blocking
@@ -2269,7 +2269,7 @@ public class chessPieceScript : MonoBehaviour {
 					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we can not go through
-						canMoveThrough = true;
+						blocked = true;
 					}
 					
 				}else{
@@ -2278,7 +2278,7 @@ public class chessPieceScript : MonoBehaviour {
 					//quite while loop
 					
 					//we can not go through
-					canMoveThrough = true;
+					blocked = true;
 				}
 				
 			}
@@ -2311,10 +2311,10 @@ public class chessPieceScript : MonoBehaviour {
 			//set board's max col size
 			int maxCol = 8;
 			
-			//set can move tbrough to false
-			//what if can move through is false
+			//set blocked to false
+			//what if blocked is false
 			//it stops moving once something is blocking white player's chess piece
-			bool canMoveThrough = false;
+			bool blocked = false;
 
 
 			
@@ -2323,7 +2323,7 @@ public class chessPieceScript : MonoBehaviour {
 			//move forward and capture
 			//move one space forward and highlight if possible
 			//break if we cannot move
-			while (canMoveThrough == false) {
+			while (blocked == false) {
 				
 				//move foward
 				startRow--;
@@ -2350,7 +2350,7 @@ public class chessPieceScript : MonoBehaviour {
 						myGameDataScript.chessBoardMoveAndCapture[startRow,startCol] = 2;
 						
 						//we can not go through
-						canMoveThrough = true;
+						blocked = true;
 						
 						//we can not go through
 						//something is blocking
@@ -2359,7 +2359,7 @@ public class chessPieceScript : MonoBehaviour {
 					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we can not go through
-						canMoveThrough = true;
+						blocked = true;
 					}
 
 				}else{
@@ -2368,7 +2368,7 @@ public class chessPieceScript : MonoBehaviour {
 					//quite while loop
 					
 					//we can not go through
-					canMoveThrough = true;
+					blocked = true;
 				}
 				
 			}
@@ -2376,12 +2376,12 @@ public class chessPieceScript : MonoBehaviour {
 			//set start row and start col
 			startRow = row;
 			startCol = col;
-			canMoveThrough = false;
+			blocked = false;
 			
 			//move backward and capture
 			//move one space backward and highlight if possible
 			//break if we cannot move
-			while (canMoveThrough == false) {
+			while (blocked == false) {
 				
 				//move backward
 				startRow++;
@@ -2409,7 +2409,7 @@ public class chessPieceScript : MonoBehaviour {
 						myGameDataScript.chessBoardMoveAndCapture [startRow, startCol] = 2;
 						
 						//we cannot go through
-						canMoveThrough = true;
+						blocked = true;
 						
 						//we can not go through
 						//something is blocking
@@ -2418,7 +2418,7 @@ public class chessPieceScript : MonoBehaviour {
 					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we cannot go through
-						canMoveThrough = true;
+						blocked = true;
 					}
 					
 				}else{
@@ -2427,19 +2427,19 @@ public class chessPieceScript : MonoBehaviour {
 					//quite while loop
 					
 					//we can not go through
-					canMoveThrough = true;
+					blocked = true;
 				}
 			}
 			
 			//set start row and start col
 			startRow = row;
 			startCol = col;
-			canMoveThrough = false;
+			blocked = false;
 			
 			//move left and capture
 			//move one space left and highlight if possible
 			//break if we cannot move
-			while (canMoveThrough == false) {
+			while (blocked == false) {
 				
 				//move to the left
 				startCol--;
@@ -2466,7 +2466,7 @@ public class chessPieceScript : MonoBehaviour {
 						myGameDataScript.chessBoardMoveAndCapture[startRow,startCol] = 2;
 						
 						//we cannot go through
-						canMoveThrough = true;
+						blocked = true;
 						
 						//we can not go through
 						//something is blocking
@@ -2475,7 +2475,7 @@ public class chessPieceScript : MonoBehaviour {
 					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we cannot go through
-						canMoveThrough = true;
+						blocked = true;
 					}
 					
 				}else{
@@ -2484,7 +2484,7 @@ public class chessPieceScript : MonoBehaviour {
 					//quite while loop
 					
 					//we cannot go through
-					canMoveThrough = true;
+					blocked = true;
 				}
 			}
 			
@@ -2492,12 +2492,12 @@ public class chessPieceScript : MonoBehaviour {
 			//prepare for next movement
 			startRow = row;
 			startCol = col;
-			canMoveThrough = false;
+			blocked = false;
 			
 			//move right and capture
 			//move one space right and highlight if possible
 			//break if we cannot move
-			while (canMoveThrough == false) {
+			while (blocked == false) {
 				
 				//move one space right and highlight if possible
 				startCol++;
@@ -2525,7 +2525,7 @@ public class chessPieceScript : MonoBehaviour {
 						myGameDataScript.chessBoardMoveAndCapture[startRow,startCol] = 2;
 						
 						//we cannot go through
-						canMoveThrough = true;
+						blocked = true;
 						
 						//we can not go through
 						//something is blocking
@@ -2534,7 +2534,7 @@ public class chessPieceScript : MonoBehaviour {
 					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we cannot go through
-						canMoveThrough = true;
+						blocked = true;
 					}
 					
 				}else{
@@ -2542,7 +2542,7 @@ public class chessPieceScript : MonoBehaviour {
 					//if row col is not in the range
 					//quite while loop
 					//we cannot go through
-					canMoveThrough = true;
+					blocked = true;
 				}
 			}
 
@@ -2564,16 +2564,16 @@ public class chessPieceScript : MonoBehaviour {
 			//set board's max col size
 			int maxCol = 8;
 			
-			//set can move tbrough to false
-			//what if can move through is false
+			//set blocked to false
+			//what if blocked is false
 			//it stops moving once something is blocking white player's chess piece
-			bool canMoveThrough = false;
+			bool blocked = false;
 			
 			
 			//move forward and capture
 			//move one space forward and highlight if possible
 			//break if we cannot move
-			while (canMoveThrough == false) {
+			while (blocked == false) {
 				
 				//move forward
 				startRow--;
@@ -2600,7 +2600,7 @@ public class chessPieceScript : MonoBehaviour {
 						myGameDataScript.chessBoardMoveAndCapture[startRow,startCol] = 2;
 						
 						//we can not go through
-						canMoveThrough = true;
+						blocked = true;
 						
 						//we can not go through
 						//something is blocking
@@ -2609,7 +2609,7 @@ public class chessPieceScript : MonoBehaviour {
 					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we can not go through
-						canMoveThrough = true;
+						blocked = true;
 					}
 					
 				}else{
@@ -2618,7 +2618,7 @@ public class chessPieceScript : MonoBehaviour {
 					//quite while loop
 					
 					//we can not go through
-					canMoveThrough = true;
+					blocked = true;
 				}
 				
 			}
@@ -2626,12 +2626,12 @@ public class chessPieceScript : MonoBehaviour {
 			//set start row and start col
 			startRow = row;
 			startCol = col;
-			canMoveThrough = false;
+			blocked = false;
 			
 			//move backward and capture
 			//move one space backward and highlight if possible
 			//break if we cannot move
-			while (canMoveThrough == false) {
+			while (blocked == false) {
 				
 				//move backward
 				startRow++;
@@ -2659,7 +2659,7 @@ public class chessPieceScript : MonoBehaviour {
 						myGameDataScript.chessBoardMoveAndCapture [startRow, startCol] = 2;
 						
 						//we cannot go through
-						canMoveThrough = true;
+						blocked = true;
 						
 						//we can not go through
 						//something is blocking
@@ -2668,7 +2668,7 @@ public class chessPieceScript : MonoBehaviour {
 					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we cannot go through
-						canMoveThrough = true;
+						blocked = true;
 					}
 					
 				}else{
@@ -2677,19 +2677,19 @@ public class chessPieceScript : MonoBehaviour {
 					//quite while loop
 					
 					//we can not go through
-					canMoveThrough = true;
+					blocked = true;
 				}
 			}
 			
 			//set start row and start col
 			startRow = row;
 			startCol = col;
-			canMoveThrough = false;
+			blocked = false;
 			
 			//move left and capture
 			//move one space left and highlight if possible
 			//break if we cannot move
-			while (canMoveThrough == false) {
+			while (blocked == false) {
 				
 				//move to the left
 				startCol--;
@@ -2716,7 +2716,7 @@ public class chessPieceScript : MonoBehaviour {
 						myGameDataScript.chessBoardMoveAndCapture [startRow, startCol] = 2;
 						
 						//we cannot go through
-						canMoveThrough = true;
+						blocked = true;
 						
 						//we can not go through
 						//something is blocking
@@ -2725,7 +2725,7 @@ public class chessPieceScript : MonoBehaviour {
 					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we cannot go through
-						canMoveThrough = true;
+						blocked = true;
 					}
 					
 				}else{
@@ -2734,7 +2734,7 @@ public class chessPieceScript : MonoBehaviour {
 					//quite while loop
 					
 					//we cannot go through
-					canMoveThrough = true;
+					blocked = true;
 				}
 			}
 			
@@ -2742,12 +2742,12 @@ public class chessPieceScript : MonoBehaviour {
 			//prepare for next movement
 			startRow = row;
 			startCol = col;
-			canMoveThrough = false;
+			blocked = false;
 			
 			//move right and capture
 			//move one space right and highlight if possible
 			//break if we cannot move
-			while (canMoveThrough == false) {
+			while (blocked == false) {
 				
 				//move one space right and highlight if possible
 				startCol++;
@@ -2774,7 +2774,7 @@ public class chessPieceScript : MonoBehaviour {
 						myGameDataScript.chessBoardMoveAndCapture [startRow, startCol] = 2;
 						
 						//we cannot go through
-						canMoveThrough = true;
+						blocked = true;
 						
 						//we can not go through
 						//something is blocking
@@ -2783,7 +2783,7 @@ public class chessPieceScript : MonoBehaviour {
 					}else if(myGameDataScript.chessBoard[startRow,startCol] != 0){
 						
 						//we cannot go through
-						canMoveThrough = true;
+						blocked = true;
 					}
 					
 				}else{
@@ -2791,7 +2791,7 @@ public class chessPieceScript : MonoBehaviour {
 					//if row col is not in the range
 					//quite while loop
 					//we cannot go through
-					canMoveThrough = true;
+					blocked = true;
 				}
 			}
 
