@@ -133,10 +133,8 @@ public class chessPieceScript : MonoBehaviour {
 			//starts as "" empty string
 			//do nothing
 
-			Mesh whatMesh = null;
-
 			//set piece's shape to empty
-			gameObject.GetComponent<MeshFilter> ().mesh = whatMesh;
+			gameObject.GetComponent<MeshFilter> ().mesh = null;
 
 		} else if (pieceID == 1) {
 

@@ -61,9 +61,6 @@ public class mainMenuDataScript : MonoBehaviour {
         int emergencyBreak = 0;
         int k = 0;
         int l = 0;
-        int loopChange = 0;
-        int j = 7;
-        int boardEndMAX = 7;
         int count = 0;
         while (found == false)
         {
@@ -73,7 +70,7 @@ public class mainMenuDataScript : MonoBehaviour {
             count++;
             // The end test must come before the column wrap. Otherwise, at [7,7] the row would
             // step to 8 and the next write would go out of range.
-            if (k == j && l == boardEndMAX)
+            if (k == 7 && l == 7)
             {
                 found = true;
             }
@@ -98,10 +95,10 @@ public class mainMenuDataScript : MonoBehaviour {
         // initialize the board to all zeros
         for (int i = 0; i < 8; i++)
         {
-            for (int j1 = 0; j1 < 8; j1++)
+            for (int j = 0; j < 8; j++)
             {
-                chessBoard[i, j1] = 0;
-                chessBoardMoveAndCapture[i, j1] = 0;
+                chessBoard[i, j] = 0;
+                chessBoardMoveAndCapture[i, j] = 0;
             }
         }
         // tell the game board where all the pieces are
